@@ -23,8 +23,9 @@ namespace HandlingVEdit
         {
             // Numbers in the file use '.' as the decimal separator, and decimal.Parse and ToString
             // below take no culture. Setting the invariant culture first keeps reading and writing
-            // in that form on any system locale.
-            Application.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+            // in that form on any system locale. Mono's Application.CurrentCulture sets only the UI
+            // culture, so the thread's culture is set here.
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             InitializeComponent();
 
             // One table drives both reading and writing, so a field added here is loaded and saved
