@@ -132,8 +132,14 @@ namespace HandlingVEdit.Tests
                 started.Close();
             };
             timer.Start();
-            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
-            timer.Dispose();
+            try
+            {
+                typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
 
             Assert.Equal("HandlingV", title);
             Assert.Equal("File Additionals About", menus);
