@@ -1677,7 +1677,7 @@ namespace HandlingVEdit
             1,
             0,
             0,
-            393216});
+            0});
             this.nud_inGears.Location = new System.Drawing.Point(304, 16);
             this.nud_inGears.Maximum = new decimal(new int[] {
             7,
@@ -1704,7 +1704,7 @@ namespace HandlingVEdit
             1,
             0,
             0,
-            393216});
+            0});
             this.nud_sdFlags.Location = new System.Drawing.Point(106, 95);
             this.nud_sdFlags.Maximum = new decimal(new int[] {
             999999999,

@@ -99,16 +99,18 @@ namespace HandlingVEdit
             {
                 try
                 {
-                    xml = null;
-                    xml = new XmlDocument();
+                    XmlDocument doc = new XmlDocument();
                     // With no resolver, Load fetches no external DTDs or entities.
-                    xml.XmlResolver = null;
+                    doc.XmlResolver = null;
 
-                    xml.Load(ofd.FileName);
+                    doc.Load(ofd.FileName);
 
-                    // These are live nodes of xml, so edits made through them change the document
-                    // that Save writes. A missing HandlingData element throws here.
-                    xml_nod = xml.SelectSingleNode("//CHandlingDataMgr/HandlingData").SelectNodes("Item");
+                    // These are live nodes of doc, which becomes xml, so edits made through them
+                    // change the document that Save writes. A file that fails to load or lacks the
+                    // HandlingData element throws before xml and xml_nod change, so the file opened
+                    // before stays the one that is edited and saved.
+                    xml_nod = doc.SelectSingleNode("//CHandlingDataMgr/HandlingData").SelectNodes("Item");
+                    xml = doc;
 
                     cb_vehnames.Items.Clear();
 

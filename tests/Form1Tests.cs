@@ -168,6 +168,21 @@ namespace HandlingVEdit.Tests
         }
 
         [Fact]
+        public void Open_FailingAfterAFirstFile_KeepsEditingAndSavingTheFirst()
+        {
+            Open("handling.meta");
+            Open("nodata.meta");
+            Find<NumericUpDown>("nud_drag").Value = 9.5m;
+            Click("button1");
+            var path = Path.Combine(temp, "saved.meta");
+
+            Click("saveToolStripMenuItem", path);
+
+            Assert.Equal(new[] { "HandlingV" }, boxes);
+            Assert.Contains("<fInitialDragCoeff value=\"9.5\" />", File.ReadAllText(path));
+        }
+
+        [Fact]
         public void PickingAVehicle_ShowsItsValues()
         {
             Open("handling.meta");
@@ -200,6 +215,20 @@ namespace HandlingVEdit.Tests
             Assert.Equal(7, Find<NumericUpDown>("nud_sdFlags").Value);
             Assert.Equal("1234", Find<ComboBox>("cb_mFlags").Text);
             Assert.Equal("TRUCK", Find<ComboBox>("cb_types").Text);
+        }
+
+        [Fact]
+        public void Arrows_StepTheGearCountAndDamageFlagsByOne()
+        {
+            Open("handling.meta");
+            var gears = Find<NumericUpDown>("nud_inGears");
+            var damageFlags = Find<NumericUpDown>("nud_sdFlags");
+
+            gears.UpButton();
+            damageFlags.UpButton();
+
+            Assert.Equal(5, gears.Value);
+            Assert.Equal(1, damageFlags.Value);
         }
 
         [Fact]
