@@ -178,11 +178,14 @@ namespace HandlingVEdit
         }
 
         /// <summary>
-        /// This only changes the in-memory document; nothing reaches disk until Save. It needs an
-        /// opened file and a selected vehicle.
+        /// This only changes the in-memory document; nothing reaches disk until Save. With no
+        /// vehicle selected, as before any file is opened, there is nothing to write into.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            if (cb_vehnames.SelectedIndex < 0)
+                return;
+
             for (int i = 0; i < ctrls.Length; i++)
             {
                 // decimal keeps its scale, so a value read as "0.250000" is written back as

@@ -232,6 +232,15 @@ namespace HandlingVEdit.Tests
         }
 
         [Fact]
+        public void SaveCurrent_BeforeAnyFileIsOpened_DoesNothing()
+        {
+            Click("button1");
+
+            Open("handling.meta");
+            AssertShows(0);
+        }
+
+        [Fact]
         public void Save_WritesTheEditedFileThatOpensAgain()
         {
             Open("handling.meta");
