@@ -35,7 +35,7 @@ namespace HandlingVEdit
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.additionalsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.abutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pan_main = new System.Windows.Forms.Panel();
             this.pan_fstuffs = new System.Windows.Forms.Panel();
             this.nud_BForce = new System.Windows.Forms.NumericUpDown();
@@ -208,7 +208,7 @@ namespace HandlingVEdit
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.additionalsToolStripMenuItem,
-            this.abutToolStripMenuItem});
+            this.aboutToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(784, 24);
@@ -252,12 +252,12 @@ namespace HandlingVEdit
             this.additionalsToolStripMenuItem.Size = new System.Drawing.Size(79, 20);
             this.additionalsToolStripMenuItem.Text = "Additionals";
             // 
-            // abutToolStripMenuItem
+            // aboutToolStripMenuItem
             // 
-            this.abutToolStripMenuItem.Name = "abutToolStripMenuItem";
-            this.abutToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
-            this.abutToolStripMenuItem.Text = "About";
-            this.abutToolStripMenuItem.Click += new System.EventHandler(this.abutToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
+            this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // pan_main
             // 
@@ -2110,7 +2110,7 @@ namespace HandlingVEdit
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem abutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.Panel pan_main;
         private System.Windows.Forms.Panel pan_fstuffs;
         private System.Windows.Forms.Panel pan_strstuffs;

@@ -150,7 +150,7 @@ namespace HandlingVEdit
             }
         }
 
-        private void abutToolStripMenuItem_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Created by Alex Doe & Sam Roe (2015) ", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }

@@ -272,7 +272,7 @@ namespace HandlingVEdit.Tests
         [Fact]
         public void About_ShowsAMessageBox()
         {
-            Click("abutToolStripMenuItem");
+            Click("aboutToolStripMenuItem");
 
             Assert.Single(boxes);
         }
