@@ -48,8 +48,8 @@ namespace HandlingVEdit
             this.nud_di = new System.Windows.Forms.NumericUpDown();
             this.lb_clutchup = new System.Windows.Forms.Label();
             this.nud_idf = new System.Windows.Forms.NumericUpDown();
-            this.lb_dinerta = new System.Windows.Forms.Label();
-            this.lb_inertaf = new System.Windows.Forms.Label();
+            this.lb_dinertia = new System.Windows.Forms.Label();
+            this.lb_idf = new System.Windows.Forms.Label();
             this.nud_cStiffness = new System.Windows.Forms.NumericUpDown();
             this.nud_tbFront = new System.Windows.Forms.NumericUpDown();
             this.nud_lsTraction = new System.Windows.Forms.NumericUpDown();
@@ -84,9 +84,9 @@ namespace HandlingVEdit
             this.label4 = new System.Windows.Forms.Label();
             this.nud_supLimit = new System.Windows.Forms.NumericUpDown();
             this.label3 = new System.Windows.Forms.Label();
-            this.nud_srDump = new System.Windows.Forms.NumericUpDown();
+            this.nud_srDamp = new System.Windows.Forms.NumericUpDown();
             this.label2 = new System.Windows.Forms.Label();
-            this.nud_scDump = new System.Windows.Forms.NumericUpDown();
+            this.nud_scDamp = new System.Windows.Forms.NumericUpDown();
             this.label1 = new System.Windows.Forms.Label();
             this.nud_sForce = new System.Windows.Forms.NumericUpDown();
             this.lb_sforce = new System.Windows.Forms.Label();
@@ -170,8 +170,8 @@ namespace HandlingVEdit
             ((System.ComponentModel.ISupportInitialize)(this.nud_sRaise)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_slLimit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_supLimit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nud_srDump)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nud_scDump)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_srDamp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_scDamp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_sForce)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_tcmax)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_handbrake)).BeginInit();
@@ -283,8 +283,8 @@ namespace HandlingVEdit
             this.pan_fstuffs.Controls.Add(this.nud_di);
             this.pan_fstuffs.Controls.Add(this.lb_clutchup);
             this.pan_fstuffs.Controls.Add(this.nud_idf);
-            this.pan_fstuffs.Controls.Add(this.lb_dinerta);
-            this.pan_fstuffs.Controls.Add(this.lb_inertaf);
+            this.pan_fstuffs.Controls.Add(this.lb_dinertia);
+            this.pan_fstuffs.Controls.Add(this.lb_idf);
             this.pan_fstuffs.Controls.Add(this.nud_cStiffness);
             this.pan_fstuffs.Controls.Add(this.nud_tbFront);
             this.pan_fstuffs.Controls.Add(this.nud_lsTraction);
@@ -319,9 +319,9 @@ namespace HandlingVEdit
             this.pan_fstuffs.Controls.Add(this.label4);
             this.pan_fstuffs.Controls.Add(this.nud_supLimit);
             this.pan_fstuffs.Controls.Add(this.label3);
-            this.pan_fstuffs.Controls.Add(this.nud_srDump);
+            this.pan_fstuffs.Controls.Add(this.nud_srDamp);
             this.pan_fstuffs.Controls.Add(this.label2);
-            this.pan_fstuffs.Controls.Add(this.nud_scDump);
+            this.pan_fstuffs.Controls.Add(this.nud_scDamp);
             this.pan_fstuffs.Controls.Add(this.label1);
             this.pan_fstuffs.Controls.Add(this.nud_sForce);
             this.pan_fstuffs.Controls.Add(this.lb_sforce);
@@ -512,23 +512,23 @@ namespace HandlingVEdit
             this.nud_idf.Size = new System.Drawing.Size(128, 20);
             this.nud_idf.TabIndex = 10;
             // 
-            // lb_dinerta
+            // lb_dinertia
             // 
-            this.lb_dinerta.AutoSize = true;
-            this.lb_dinerta.Location = new System.Drawing.Point(10, 72);
-            this.lb_dinerta.Name = "lb_dinerta";
-            this.lb_dinerta.Size = new System.Drawing.Size(64, 13);
-            this.lb_dinerta.TabIndex = 0;
-            this.lb_dinerta.Text = "Drive Inertia";
+            this.lb_dinertia.AutoSize = true;
+            this.lb_dinertia.Location = new System.Drawing.Point(10, 72);
+            this.lb_dinertia.Name = "lb_dinertia";
+            this.lb_dinertia.Size = new System.Drawing.Size(64, 13);
+            this.lb_dinertia.TabIndex = 0;
+            this.lb_dinertia.Text = "Drive Inertia";
             // 
-            // lb_inertaf
+            // lb_idf
             // 
-            this.lb_inertaf.AutoSize = true;
-            this.lb_inertaf.Location = new System.Drawing.Point(10, 45);
-            this.lb_inertaf.Name = "lb_inertaf";
-            this.lb_inertaf.Size = new System.Drawing.Size(89, 13);
-            this.lb_inertaf.TabIndex = 0;
-            this.lb_inertaf.Text = "Initial Drive Force";
+            this.lb_idf.AutoSize = true;
+            this.lb_idf.Location = new System.Drawing.Point(10, 45);
+            this.lb_idf.Name = "lb_idf";
+            this.lb_idf.Size = new System.Drawing.Size(89, 13);
+            this.lb_idf.TabIndex = 0;
+            this.lb_idf.Text = "Initial Drive Force";
             // 
             // nud_cStiffness
             // 
@@ -1074,28 +1074,28 @@ namespace HandlingVEdit
             this.label3.TabIndex = 0;
             this.label3.Text = "SuspensionUpperLimit";
             // 
-            // nud_srDump
+            // nud_srDamp
             // 
-            this.nud_srDump.DecimalPlaces = 6;
-            this.nud_srDump.Increment = new decimal(new int[] {
+            this.nud_srDamp.DecimalPlaces = 6;
+            this.nud_srDamp.Increment = new decimal(new int[] {
             1,
             0,
             0,
             393216});
-            this.nud_srDump.Location = new System.Drawing.Point(355, 150);
-            this.nud_srDump.Maximum = new decimal(new int[] {
+            this.nud_srDamp.Location = new System.Drawing.Point(355, 150);
+            this.nud_srDamp.Maximum = new decimal(new int[] {
             999999999,
             0,
             0,
             0});
-            this.nud_srDump.Minimum = new decimal(new int[] {
+            this.nud_srDamp.Minimum = new decimal(new int[] {
             100000,
             0,
             0,
             -2147483648});
-            this.nud_srDump.Name = "nud_srDump";
-            this.nud_srDump.Size = new System.Drawing.Size(120, 20);
-            this.nud_srDump.TabIndex = 24;
+            this.nud_srDamp.Name = "nud_srDamp";
+            this.nud_srDamp.Size = new System.Drawing.Size(120, 20);
+            this.nud_srDamp.TabIndex = 24;
             // 
             // label2
             // 
@@ -1106,28 +1106,28 @@ namespace HandlingVEdit
             this.label2.TabIndex = 0;
             this.label2.Text = "SuspensionReboundD.";
             // 
-            // nud_scDump
+            // nud_scDamp
             // 
-            this.nud_scDump.DecimalPlaces = 6;
-            this.nud_scDump.Increment = new decimal(new int[] {
+            this.nud_scDamp.DecimalPlaces = 6;
+            this.nud_scDamp.Increment = new decimal(new int[] {
             1,
             0,
             0,
             393216});
-            this.nud_scDump.Location = new System.Drawing.Point(355, 126);
-            this.nud_scDump.Maximum = new decimal(new int[] {
+            this.nud_scDamp.Location = new System.Drawing.Point(355, 126);
+            this.nud_scDamp.Maximum = new decimal(new int[] {
             999999999,
             0,
             0,
             0});
-            this.nud_scDump.Minimum = new decimal(new int[] {
+            this.nud_scDamp.Minimum = new decimal(new int[] {
             100000,
             0,
             0,
             -2147483648});
-            this.nud_scDump.Name = "nud_scDump";
-            this.nud_scDump.Size = new System.Drawing.Size(120, 20);
-            this.nud_scDump.TabIndex = 23;
+            this.nud_scDamp.Name = "nud_scDamp";
+            this.nud_scDamp.Size = new System.Drawing.Size(120, 20);
+            this.nud_scDamp.TabIndex = 23;
             // 
             // label1
             // 
@@ -2065,8 +2065,8 @@ namespace HandlingVEdit
             ((System.ComponentModel.ISupportInitialize)(this.nud_sRaise)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_slLimit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_supLimit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nud_srDump)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nud_scDump)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_srDamp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_scDamp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_sForce)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_tcmax)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_handbrake)).EndInit();
@@ -2127,8 +2127,8 @@ namespace HandlingVEdit
         private System.Windows.Forms.Label lb_drag;
         private System.Windows.Forms.NumericUpDown nud_di;
         private System.Windows.Forms.NumericUpDown nud_idf;
-        private System.Windows.Forms.Label lb_dinerta;
-        private System.Windows.Forms.Label lb_inertaf;
+        private System.Windows.Forms.Label lb_dinertia;
+        private System.Windows.Forms.Label lb_idf;
         private System.Windows.Forms.NumericUpDown nud_dbf;
         private System.Windows.Forms.Label lb_dbiasf;
         private System.Windows.Forms.NumericUpDown nud_BForce;
@@ -2163,9 +2163,9 @@ namespace HandlingVEdit
         private System.Windows.Forms.Label lb_tlMult;
         private System.Windows.Forms.NumericUpDown nud_sForce;
         private System.Windows.Forms.Label lb_sforce;
-        private System.Windows.Forms.NumericUpDown nud_srDump;
+        private System.Windows.Forms.NumericUpDown nud_srDamp;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.NumericUpDown nud_scDump;
+        private System.Windows.Forms.NumericUpDown nud_scDamp;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.NumericUpDown nud_sbFront;
         private System.Windows.Forms.NumericUpDown nud_sRaise;
