@@ -166,7 +166,7 @@ namespace HandlingVEdit
                 // A missing element or attribute throws, as does a value outside the control's
                 // range. Most controls allow -100000 to 999999999. During Open this is caught
                 // there; when the user picks another vehicle it is not caught.
-                ctrls[i].nud.Value = decimal.Parse((xml_nod[cb_vehnames.SelectedIndex].SelectSingleNode(ctrls[i].node).Attributes[ctrls[i].attr].Value));
+                ctrls[i].nud.Value = decimal.Parse(xml_nod[cb_vehnames.SelectedIndex].SelectSingleNode(ctrls[i].node).Attributes[ctrls[i].attr].Value);
             }
 
             cb_mFlags.Text = xml_nod[cb_vehnames.SelectedIndex].SelectSingleNode("strModelFlags").InnerXml;
